@@ -1,6 +1,54 @@
 namespace LanleDor.AlriVex {
     public partial class WKG_DBAccess : global::System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private SLIMS_GetLicenseMoveHistoryCompletedEventHandler co;
+        
+        private SLIMS_GetOrderDetailsListCompletedEventHandler cp;
+        
+        private SLIMS_GetCurrentActiveLicenseForProductCompletedEventHandler cq;
+        
+        private SLIMS_InsertLicHistoryCompletedEventHandler cr;
+        
+        private SLIMS_GetUsersListCompletedEventHandler cs;
+        
+        private SLIMS_MoveLicenseCompletedEventHandler ct;
+        
+        private SLIMS_MoveLicense_OptionsCompletedEventHandler cu;
+        
+        private SLIMS_SetMaxMovesCompletedEventHandler cv;
+        
+        private SLIMS_UpdateMaintenanceCompletedEventHandler cw;
+        
+        private SLIMS_UpgradeVersionForLicIDCompletedEventHandler cx;
+        
+        private SLIMS_UpdateLicTimeCompletedEventHandler cy;
+        
+        private SLIMS_UpdateFloatingLicCompletedEventHandler cz;
+        
+        private SLIMS_AddNewUserCompletedEventHandler da;
+        
+        private SLIMS_DeleteUserCompletedEventHandler db;
+        
+        private SLIMS_DeleteLicenseCompletedEventHandler dc;
+        
+        private SLIMS_AddNewUserLicenseCompletedEventHandler dd;
+        
+        private SLIMS_AddNewUserLicense2CompletedEventHandler de;
+        
+        private SLIMS_UpdateUserLicenseCompletedEventHandler df;
+        
+        private SLIMS_GetRIDCompletedEventHandler dg;
+        
+        private SLIMS_GetRegIDCompletedEventHandler dh;
+        
+        private SLIMS_PlaceOrderCompletedEventHandler di;
+        
+        private SLIMS_GetRegID2CompletedEventHandler dj;
+        
+        private SLIMS_SetOrderTypeCompletedEventHandler dk;
+        
+        private SLIMS_RegisterUserCompletedEventHandler dl;
+        
         /// <remarks/>
         public event SLIMS_GetLicenseMoveHistoryCompletedEventHandler SLIMS_GetLicenseMoveHistoryCompleted {
             // Add and remove must name the same member. If they differed, a handler passed to -=

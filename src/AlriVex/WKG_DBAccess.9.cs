@@ -16,13 +16,13 @@ namespace LanleDor.AlriVex {
         /// SLIMS_GetRegID2. When no handler is attached, the completion is ignored.
         /// </summary>
         private void OnSLIMS_GetRegID2OperationCompleted(object arg) {
-            if ((this.SLIMS_GetRegID2Completed != null)) {
+            if ((this.dj != null)) {
                 // The argument is always an InvokeCompletedEventArgs built by InvokeAsync, so this
                 // cast cannot fail.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // A service fault or transport failure reaches subscribers only through the Error
                 // value passed here.
-                this.SLIMS_GetRegID2Completed(this, new SLIMS_GetRegID2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dj(this, new SLIMS_GetRegID2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,14 +80,14 @@ namespace LanleDor.AlriVex {
         /// all dropped silently.
         /// </summary>
         private void OnSLIMS_SetOrderTypeOperationCompleted(object arg) {
-            if ((this.SLIMS_SetOrderTypeCompleted != null)) {
+            if ((this.dk != null)) {
                 // The cast needs no check, because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A failed
                 // call shows up here as a non-null Error rather than as a thrown exception, so
                 // handlers must check Error before reading the result.
-                this.SLIMS_SetOrderTypeCompleted(this, new SLIMS_SetOrderTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dk(this, new SLIMS_SetOrderTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace LanleDor.AlriVex {
         /// Raises SLIMS_RegisterUserCompleted only when a handler is attached.
         /// </summary>
         private void OnSLIMS_RegisterUserOperationCompleted(object arg) {
-            if ((this.SLIMS_RegisterUserCompleted != null)) {
+            if ((this.dl != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.SLIMS_RegisterUserCompleted(this, new SLIMS_RegisterUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dl(this, new SLIMS_RegisterUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
