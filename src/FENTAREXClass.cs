@@ -201,7 +201,7 @@ namespace LanleDor
                 {
                     try
                     {
-                        iProxyPort = Convert.ToInt16(strProxyPort);
+                        iProxyPort = Convert.ToUInt16(strProxyPort);
                     }
                     catch (Exception)
                     {
