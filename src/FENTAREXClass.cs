@@ -175,6 +175,7 @@ namespace LanleDor
             // Create instances with proxy info
             pSLIMDBAccess = new AlriVex.WKG_DBAccess();
             pSLIMSKeyGen = new ZENSANOR_KeyGen.WKG_KeyGen();
+            pCAT5WorksPassport = new QuavoNorPassport.EnsuitePassport();
 
             if (strFlag == "0")
             {
@@ -229,6 +230,10 @@ namespace LanleDor
                 if (pSLIMSKeyGen != null)
                 {
                     pSLIMSKeyGen.Proxy = myProxy;
+                }
+                if (pCAT5WorksPassport != null)
+                {
+                    pCAT5WorksPassport.Proxy = myProxy;
                 }
             }
 

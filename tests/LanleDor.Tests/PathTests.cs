@@ -34,6 +34,8 @@ namespace LanleDor.Tests
                     JobTests.Refusal(() => licensing.ValidateRIDForProduct("R-20", "PRD", out _)));
                 Assert.Equal("Licence refused: SLIMS_GetUnLockCodes(CPUID=CPU-20, PCode=PRD, Version=1.0, NoOfDays=7, SubsEnddate=)",
                     JobTests.Refusal(() => licensing.GetUnLockCodes("CPU-20", "PRD", "1.0", "7", "", out _)));
+                Assert.Equal("Licence refused: LogUserInfo(PCode=PRD, EmailID=user@example.com, BuildDate=20261214)",
+                    JobTests.Refusal(() => licensing.LogUserInfo("PRD", "user@example.com", "20261214", out _, out _)));
             }
             finally
             {
