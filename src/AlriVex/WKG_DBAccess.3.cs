@@ -1,60 +1,60 @@
 namespace LanleDor.AlriVex {
     public partial class WKG_DBAccess : global::System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private SLIMS_GetLicenseMoveHistoryCompletedEventHandler co;
+        private SLIMS_GetLicenseMoveHistoryCompletedEventHandler SLIMS_GetLicenseMoveHistoryCompletedHandlers;
         
-        private SLIMS_GetOrderDetailsListCompletedEventHandler cp;
+        private SLIMS_GetOrderDetailsListCompletedEventHandler SLIMS_GetOrderDetailsListCompletedHandlers;
         
-        private SLIMS_GetCurrentActiveLicenseForProductCompletedEventHandler cq;
+        private SLIMS_GetCurrentActiveLicenseForProductCompletedEventHandler SLIMS_GetCurrentActiveLicenseForProductCompletedHandlers;
         
-        private SLIMS_InsertLicHistoryCompletedEventHandler cr;
+        private SLIMS_InsertLicHistoryCompletedEventHandler SLIMS_InsertLicHistoryCompletedHandlers;
         
-        private SLIMS_GetUsersListCompletedEventHandler cs;
+        private SLIMS_GetUsersListCompletedEventHandler SLIMS_GetUsersListCompletedHandlers;
         
-        private SLIMS_MoveLicenseCompletedEventHandler ct;
+        private SLIMS_MoveLicenseCompletedEventHandler SLIMS_MoveLicenseCompletedHandlers;
         
-        private SLIMS_MoveLicense_OptionsCompletedEventHandler cu;
+        private SLIMS_MoveLicense_OptionsCompletedEventHandler SLIMS_MoveLicense_OptionsCompletedHandlers;
         
-        private SLIMS_SetMaxMovesCompletedEventHandler cv;
+        private SLIMS_SetMaxMovesCompletedEventHandler SLIMS_SetMaxMovesCompletedHandlers;
         
-        private SLIMS_UpdateMaintenanceCompletedEventHandler cw;
+        private SLIMS_UpdateMaintenanceCompletedEventHandler SLIMS_UpdateMaintenanceCompletedHandlers;
         
-        private SLIMS_UpgradeVersionForLicIDCompletedEventHandler cx;
+        private SLIMS_UpgradeVersionForLicIDCompletedEventHandler SLIMS_UpgradeVersionForLicIDCompletedHandlers;
         
-        private SLIMS_UpdateLicTimeCompletedEventHandler cy;
+        private SLIMS_UpdateLicTimeCompletedEventHandler SLIMS_UpdateLicTimeCompletedHandlers;
         
-        private SLIMS_UpdateFloatingLicCompletedEventHandler cz;
+        private SLIMS_UpdateFloatingLicCompletedEventHandler SLIMS_UpdateFloatingLicCompletedHandlers;
         
-        private SLIMS_AddNewUserCompletedEventHandler da;
+        private SLIMS_AddNewUserCompletedEventHandler SLIMS_AddNewUserCompletedHandlers;
         
-        private SLIMS_DeleteUserCompletedEventHandler db;
+        private SLIMS_DeleteUserCompletedEventHandler SLIMS_DeleteUserCompletedHandlers;
         
-        private SLIMS_DeleteLicenseCompletedEventHandler dc;
+        private SLIMS_DeleteLicenseCompletedEventHandler SLIMS_DeleteLicenseCompletedHandlers;
         
-        private SLIMS_AddNewUserLicenseCompletedEventHandler dd;
+        private SLIMS_AddNewUserLicenseCompletedEventHandler SLIMS_AddNewUserLicenseCompletedHandlers;
         
-        private SLIMS_AddNewUserLicense2CompletedEventHandler de;
+        private SLIMS_AddNewUserLicense2CompletedEventHandler SLIMS_AddNewUserLicense2CompletedHandlers;
         
-        private SLIMS_UpdateUserLicenseCompletedEventHandler df;
+        private SLIMS_UpdateUserLicenseCompletedEventHandler SLIMS_UpdateUserLicenseCompletedHandlers;
         
-        private SLIMS_GetRIDCompletedEventHandler dg;
+        private SLIMS_GetRIDCompletedEventHandler SLIMS_GetRIDCompletedHandlers;
         
-        private SLIMS_GetRegIDCompletedEventHandler dh;
+        private SLIMS_GetRegIDCompletedEventHandler SLIMS_GetRegIDCompletedHandlers;
         
-        private SLIMS_PlaceOrderCompletedEventHandler di;
+        private SLIMS_PlaceOrderCompletedEventHandler SLIMS_PlaceOrderCompletedHandlers;
         
-        private SLIMS_GetRegID2CompletedEventHandler dj;
+        private SLIMS_GetRegID2CompletedEventHandler SLIMS_GetRegID2CompletedHandlers;
         
-        private SLIMS_SetOrderTypeCompletedEventHandler dk;
+        private SLIMS_SetOrderTypeCompletedEventHandler SLIMS_SetOrderTypeCompletedHandlers;
         
-        private SLIMS_RegisterUserCompletedEventHandler dl;
+        private SLIMS_RegisterUserCompletedEventHandler SLIMS_RegisterUserCompletedHandlers;
         
         /// <remarks/>
         public event SLIMS_GetLicenseMoveHistoryCompletedEventHandler SLIMS_GetLicenseMoveHistoryCompleted {
             // Add and remove must name the same member. If they differed, a handler passed to -=
             // would not be taken off what += put it on, and it would stay attached.
-            add { co += value; }
-            remove { co -= value; }
+            add { SLIMS_GetLicenseMoveHistoryCompletedHandlers += value; }
+            remove { SLIMS_GetLicenseMoveHistoryCompletedHandlers -= value; }
         }
         
         /// <remarks/>
@@ -62,144 +62,144 @@ namespace LanleDor.AlriVex {
             // Every event in this class keeps its own member, one per service call, so handlers
             // for one call never share a list with another call's handlers. Reusing one member for
             // two events would mix their subscribers.
-            add { cp += value; }
-            remove { cp -= value; }
+            add { SLIMS_GetOrderDetailsListCompletedHandlers += value; }
+            remove { SLIMS_GetOrderDetailsListCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_GetCurrentActiveLicenseForProductCompletedEventHandler SLIMS_GetCurrentActiveLicenseForProductCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { SLIMS_GetCurrentActiveLicenseForProductCompletedHandlers += value; }
+            remove { SLIMS_GetCurrentActiveLicenseForProductCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_InsertLicHistoryCompletedEventHandler SLIMS_InsertLicHistoryCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { SLIMS_InsertLicHistoryCompletedHandlers += value; }
+            remove { SLIMS_InsertLicHistoryCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_GetUsersListCompletedEventHandler SLIMS_GetUsersListCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { SLIMS_GetUsersListCompletedHandlers += value; }
+            remove { SLIMS_GetUsersListCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_MoveLicenseCompletedEventHandler SLIMS_MoveLicenseCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { SLIMS_MoveLicenseCompletedHandlers += value; }
+            remove { SLIMS_MoveLicenseCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_MoveLicense_OptionsCompletedEventHandler SLIMS_MoveLicense_OptionsCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { SLIMS_MoveLicense_OptionsCompletedHandlers += value; }
+            remove { SLIMS_MoveLicense_OptionsCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_SetMaxMovesCompletedEventHandler SLIMS_SetMaxMovesCompleted {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { SLIMS_SetMaxMovesCompletedHandlers += value; }
+            remove { SLIMS_SetMaxMovesCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_UpdateMaintenanceCompletedEventHandler SLIMS_UpdateMaintenanceCompleted {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { SLIMS_UpdateMaintenanceCompletedHandlers += value; }
+            remove { SLIMS_UpdateMaintenanceCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_UpgradeVersionForLicIDCompletedEventHandler SLIMS_UpgradeVersionForLicIDCompleted {
-            add { cx += value; }
-            remove { cx -= value; }
+            add { SLIMS_UpgradeVersionForLicIDCompletedHandlers += value; }
+            remove { SLIMS_UpgradeVersionForLicIDCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_UpdateLicTimeCompletedEventHandler SLIMS_UpdateLicTimeCompleted {
-            add { cy += value; }
-            remove { cy -= value; }
+            add { SLIMS_UpdateLicTimeCompletedHandlers += value; }
+            remove { SLIMS_UpdateLicTimeCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_UpdateFloatingLicCompletedEventHandler SLIMS_UpdateFloatingLicCompleted {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { SLIMS_UpdateFloatingLicCompletedHandlers += value; }
+            remove { SLIMS_UpdateFloatingLicCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_AddNewUserCompletedEventHandler SLIMS_AddNewUserCompleted {
-            add { da += value; }
-            remove { da -= value; }
+            add { SLIMS_AddNewUserCompletedHandlers += value; }
+            remove { SLIMS_AddNewUserCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_DeleteUserCompletedEventHandler SLIMS_DeleteUserCompleted {
-            add { db += value; }
-            remove { db -= value; }
+            add { SLIMS_DeleteUserCompletedHandlers += value; }
+            remove { SLIMS_DeleteUserCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_DeleteLicenseCompletedEventHandler SLIMS_DeleteLicenseCompleted {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { SLIMS_DeleteLicenseCompletedHandlers += value; }
+            remove { SLIMS_DeleteLicenseCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_AddNewUserLicenseCompletedEventHandler SLIMS_AddNewUserLicenseCompleted {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { SLIMS_AddNewUserLicenseCompletedHandlers += value; }
+            remove { SLIMS_AddNewUserLicenseCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_AddNewUserLicense2CompletedEventHandler SLIMS_AddNewUserLicense2Completed {
             // This event is separate from SLIMS_AddNewUserLicenseCompleted. A handler added to one
             // is not added to the other, so code that uses both calls subscribes to both events.
-            add { de += value; }
-            remove { de -= value; }
+            add { SLIMS_AddNewUserLicense2CompletedHandlers += value; }
+            remove { SLIMS_AddNewUserLicense2CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_UpdateUserLicenseCompletedEventHandler SLIMS_UpdateUserLicenseCompleted {
-            add { df += value; }
-            remove { df -= value; }
+            add { SLIMS_UpdateUserLicenseCompletedHandlers += value; }
+            remove { SLIMS_UpdateUserLicenseCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_GetRIDCompletedEventHandler SLIMS_GetRIDCompleted {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { SLIMS_GetRIDCompletedHandlers += value; }
+            remove { SLIMS_GetRIDCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_GetRegIDCompletedEventHandler SLIMS_GetRegIDCompleted {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { SLIMS_GetRegIDCompletedHandlers += value; }
+            remove { SLIMS_GetRegIDCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_PlaceOrderCompletedEventHandler SLIMS_PlaceOrderCompleted {
-            add { di += value; }
-            remove { di -= value; }
+            add { SLIMS_PlaceOrderCompletedHandlers += value; }
+            remove { SLIMS_PlaceOrderCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_GetRegID2CompletedEventHandler SLIMS_GetRegID2Completed {
             // This event is also kept apart from SLIMS_GetRegIDCompleted. Subscribing to one does
             // not subscribe to the other.
-            add { dj += value; }
-            remove { dj -= value; }
+            add { SLIMS_GetRegID2CompletedHandlers += value; }
+            remove { SLIMS_GetRegID2CompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_SetOrderTypeCompletedEventHandler SLIMS_SetOrderTypeCompleted {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { SLIMS_SetOrderTypeCompletedHandlers += value; }
+            remove { SLIMS_SetOrderTypeCompletedHandlers -= value; }
         }
         
         /// <remarks/>
         public event SLIMS_RegisterUserCompletedEventHandler SLIMS_RegisterUserCompleted {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { SLIMS_RegisterUserCompletedHandlers += value; }
+            remove { SLIMS_RegisterUserCompletedHandlers -= value; }
         }
     }
 }

@@ -269,9 +269,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_GetLicenseMoveHistoryOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.SLIMS_GetLicenseMoveHistoryCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new SLIMS_GetLicenseMoveHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_GetLicenseMoveHistoryCompletedHandlers(this, new SLIMS_GetLicenseMoveHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_GetOrderDetailsListOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.SLIMS_GetOrderDetailsListCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new SLIMS_GetOrderDetailsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_GetOrderDetailsListCompletedHandlers(this, new SLIMS_GetOrderDetailsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_GetCurrentActiveLicenseForProductOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.SLIMS_GetCurrentActiveLicenseForProductCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new SLIMS_GetCurrentActiveLicenseForProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_GetCurrentActiveLicenseForProductCompletedHandlers(this, new SLIMS_GetCurrentActiveLicenseForProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_InsertLicHistoryOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.SLIMS_InsertLicHistoryCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new SLIMS_InsertLicHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_InsertLicHistoryCompletedHandlers(this, new SLIMS_InsertLicHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_GetUsersListOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.SLIMS_GetUsersListCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new SLIMS_GetUsersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_GetUsersListCompletedHandlers(this, new SLIMS_GetUsersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_MoveLicenseOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.SLIMS_MoveLicenseCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new SLIMS_MoveLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_MoveLicenseCompletedHandlers(this, new SLIMS_MoveLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_MoveLicense_OptionsOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.SLIMS_MoveLicense_OptionsCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new SLIMS_MoveLicense_OptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_MoveLicense_OptionsCompletedHandlers(this, new SLIMS_MoveLicense_OptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +526,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_SetMaxMovesOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.SLIMS_SetMaxMovesCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new SLIMS_SetMaxMovesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_SetMaxMovesCompletedHandlers(this, new SLIMS_SetMaxMovesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,9 +562,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_UpdateMaintenanceOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.SLIMS_UpdateMaintenanceCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new SLIMS_UpdateMaintenanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_UpdateMaintenanceCompletedHandlers(this, new SLIMS_UpdateMaintenanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -38,13 +38,13 @@ namespace LanleDor.AlriVex {
         private void OnSLIMS_UpgradeVersionForLicIDOperationCompleted(object arg) {
             // If nobody subscribes, the result is dropped, and so is any Error. An async failure
             // with no listener is never seen.
-            if ((this.cx != null)) {
+            if ((this.SLIMS_UpgradeVersionForLicIDCompletedHandlers != null)) {
                 // The cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs. Results, Error, Cancelled and UserState are copied
                 // through unchanged, so a handler can tell a failure or a cancellation from a
                 // reply.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new SLIMS_UpgradeVersionForLicIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_UpgradeVersionForLicIDCompletedHandlers(this, new SLIMS_UpgradeVersionForLicIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_UpdateLicTimeOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.SLIMS_UpdateLicTimeCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new SLIMS_UpdateLicTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_UpdateLicTimeCompletedHandlers(this, new SLIMS_UpdateLicTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_UpdateFloatingLicOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.SLIMS_UpdateFloatingLicCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new SLIMS_UpdateFloatingLicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_UpdateFloatingLicCompletedHandlers(this, new SLIMS_UpdateFloatingLicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_AddNewUserOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.SLIMS_AddNewUserCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new SLIMS_AddNewUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_AddNewUserCompletedHandlers(this, new SLIMS_AddNewUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_DeleteUserOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.SLIMS_DeleteUserCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new SLIMS_DeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_DeleteUserCompletedHandlers(this, new SLIMS_DeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_DeleteLicenseOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.SLIMS_DeleteLicenseCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new SLIMS_DeleteLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_DeleteLicenseCompletedHandlers(this, new SLIMS_DeleteLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_AddNewUserLicenseOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.SLIMS_AddNewUserLicenseCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new SLIMS_AddNewUserLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_AddNewUserLicenseCompletedHandlers(this, new SLIMS_AddNewUserLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_AddNewUserLicense2OperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.SLIMS_AddNewUserLicense2CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new SLIMS_AddNewUserLicense2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_AddNewUserLicense2CompletedHandlers(this, new SLIMS_AddNewUserLicense2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_UpdateUserLicenseOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.SLIMS_UpdateUserLicenseCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new SLIMS_UpdateUserLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_UpdateUserLicenseCompletedHandlers(this, new SLIMS_UpdateUserLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_GetRIDOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.SLIMS_GetRIDCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new SLIMS_GetRIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_GetRIDCompletedHandlers(this, new SLIMS_GetRIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_GetRegIDOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.SLIMS_GetRegIDCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new SLIMS_GetRegIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_GetRegIDCompletedHandlers(this, new SLIMS_GetRegIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,9 +532,9 @@ namespace LanleDor.AlriVex {
         }
         
         private void OnSLIMS_PlaceOrderOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.SLIMS_PlaceOrderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new SLIMS_PlaceOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_PlaceOrderCompletedHandlers(this, new SLIMS_PlaceOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -16,13 +16,13 @@ namespace LanleDor.AlriVex {
         /// SLIMS_GetRegID2. When no handler is attached, the completion is ignored.
         /// </summary>
         private void OnSLIMS_GetRegID2OperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.SLIMS_GetRegID2CompletedHandlers != null)) {
                 // The argument is always an InvokeCompletedEventArgs built by InvokeAsync, so this
                 // cast cannot fail.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // A service fault or transport failure reaches subscribers only through the Error
                 // value passed here.
-                this.dj(this, new SLIMS_GetRegID2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_GetRegID2CompletedHandlers(this, new SLIMS_GetRegID2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,14 +80,14 @@ namespace LanleDor.AlriVex {
         /// all dropped silently.
         /// </summary>
         private void OnSLIMS_SetOrderTypeOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.SLIMS_SetOrderTypeCompletedHandlers != null)) {
                 // The cast needs no check, because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A failed
                 // call shows up here as a non-null Error rather than as a thrown exception, so
                 // handlers must check Error before reading the result.
-                this.dk(this, new SLIMS_SetOrderTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_SetOrderTypeCompletedHandlers(this, new SLIMS_SetOrderTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace LanleDor.AlriVex {
         /// Raises SLIMS_RegisterUserCompleted only when a handler is attached.
         /// </summary>
         private void OnSLIMS_RegisterUserOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.SLIMS_RegisterUserCompletedHandlers != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.dl(this, new SLIMS_RegisterUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SLIMS_RegisterUserCompletedHandlers(this, new SLIMS_RegisterUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
