@@ -27,7 +27,7 @@ namespace LanleDor
         }
         #endregion
 
-        #region Public Nethods
+        #region Public Methods
 
         [DispId(1)]
         public void ValidateRIDForProduct(string strRID, string strProductCode, out string strRIDResult)
