@@ -64,44 +64,5 @@ namespace LanleDor.AlriVex {
         public event SLIMS_GetUserIDCompletedEventHandler SLIMS_GetUserIDCompleted;
         
         public event SLIMS_GetOrderDetailsFromOrderIDCompletedEventHandler SLIMS_GetOrderDetailsFromOrderIDCompleted;
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.welvifen.com/WebKeygen/SLIMS_MoveLicenseForRID", RequestNamespace="http://www.welvifen.com/WebKeygen", ResponseNamespace="http://www.welvifen.com/WebKeygen", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool SLIMS_MoveLicenseForRID(string RID, string NewCPUID) {
-            object[] results = this.Invoke("SLIMS_MoveLicenseForRID", new object[] {
-                        RID,
-                        NewCPUID});
-            return ((bool)(results[0]));
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.welvifen.com/WebKeygen/SLIMS_MoveLicenseForRID_Pcode", RequestNamespace="http://www.welvifen.com/WebKeygen", ResponseNamespace="http://www.welvifen.com/WebKeygen", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool SLIMS_MoveLicenseForRID_Pcode(string RID, string PCode, string NewCPUID) {
-            object[] results = this.Invoke("SLIMS_MoveLicenseForRID_Pcode", new object[] {
-                        RID,
-                        PCode,
-                        NewCPUID});
-            return ((bool)(results[0]));
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.welvifen.com/WebKeygen/SLIMS_ExtendExpiredSubscription", RequestNamespace="http://www.welvifen.com/WebKeygen", ResponseNamespace="http://www.welvifen.com/WebKeygen", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool SLIMS_ExtendExpiredSubscription(string LicenseID) {
-            object[] results = this.Invoke("SLIMS_ExtendExpiredSubscription", new object[] {
-                        LicenseID});
-            return ((bool)(results[0]));
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.welvifen.com/WebKeygen/SLIMS_SendMail", RequestNamespace="http://www.welvifen.com/WebKeygen", ResponseNamespace="http://www.welvifen.com/WebKeygen", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool SLIMS_SendMail(string FromAddr, string ToAddr, string CC, string Subject, string Body) {
-            object[] results = this.Invoke("SLIMS_SendMail", new object[] {
-                        FromAddr,
-                        ToAddr,
-                        CC,
-                        Subject,
-                        Body});
-            return ((bool)(results[0]));
-        }
     }
 }
